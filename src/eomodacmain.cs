@@ -48,8 +48,7 @@ namespace eomodac_
         {
             try
             {
-                string sReturnRecords = "";
-                return sReturnRecords;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
@@ -116,8 +115,7 @@ namespace eomodac_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             } catch (Exception ex)
             {
                 FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -200,8 +198,7 @@ namespace eomodac_
             try
             {
 
-                string sTargetUrl = "";
-                return sTargetUrl;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
@@ -231,9 +228,7 @@ namespace eomodac_
         {
             try
             {
-                // Typed as object so the boxed bool matches the interface return type.
-                object sContextValue = true;
-                return sContextValue;
+                return true;
             } catch (Exception ex)
             {
                 FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
@@ -637,8 +632,7 @@ namespace eomodac_
         {
             try
             {
-                string sReturnRecords = "";
-                return sReturnRecords;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
@@ -650,8 +644,7 @@ namespace eomodac_
         {
             try
             {
-                string sReturnRecords = "";
-                return sReturnRecords;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
@@ -663,8 +656,7 @@ namespace eomodac_
         {
             try
             {
-                string sReturnRecords = "";
-                return sReturnRecords;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
@@ -676,8 +668,7 @@ namespace eomodac_
         {
             try
             {
-                string sReturnRecords = "";
-                return sReturnRecords;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
@@ -689,8 +680,7 @@ namespace eomodac_
         {
             try
             {
-                string sReturnRecords = "";
-                return sReturnRecords;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
@@ -702,8 +692,7 @@ namespace eomodac_
         {
             try
             {
-                string sReturnRecords = "";
-                return sReturnRecords;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
@@ -715,8 +704,7 @@ namespace eomodac_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -728,8 +716,7 @@ namespace eomodac_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -741,8 +728,7 @@ namespace eomodac_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -754,8 +740,7 @@ namespace eomodac_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -767,8 +752,7 @@ namespace eomodac_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -780,8 +764,7 @@ namespace eomodac_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
@@ -1657,8 +1640,7 @@ namespace eomodac_
         {
             try
             {
-                string sTargetUrl = "";
-                return sTargetUrl;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
@@ -1670,8 +1652,7 @@ namespace eomodac_
         {
             try
             {
-                string sTargetUrl = "";
-                return sTargetUrl;
+                return "";
             } catch (Exception ex)
             {
                 FillMessageObject("eomodacmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
@@ -1683,8 +1664,7 @@ namespace eomodac_
         {
             try
             {
-                string sTargetUrl = "";
-                return sTargetUrl;
+                return "";
             } catch (Exception ex1)
             {
                 FillMessageObject("eomodacmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex1.Message);
