@@ -1725,10 +1725,9 @@ namespace eomodac_
                 // HttpContext.Current and the "SessionManager" session entry are read directly
                 // each time.
                 ISessionManager objSessionMgr = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage iMessage;
-                iMessage = objSessionMgr.GetMessageObject();
+                IMessage iMessage = objSessionMgr.GetMessageObject();
                 iMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
-            } catch(Exception ex) { }
+            } catch(Exception) { }
         }
         /// <summary>
         /// The asynchronous begin/end hooks have no try/catch and no session reporting. Each
