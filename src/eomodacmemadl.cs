@@ -2160,8 +2160,8 @@ namespace eomodac_
             {
                 // This needs an HTTP request whose session holds a "SessionManager" entry. Without
                 // one, the lookup throws and the message is silently dropped.
-                ISessionManager isManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage iMessageObject = isManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage iMessageObject = ISManager.GetMessageObject();
                 // Adds the message at level "5" with an empty fourth argument. The method label
                 // and the error number go into the message.
                 iMessageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
